@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryProjects.Collections;
-using GarmeDor.PrimaryProjects.Utilities;
 using ApplicationObjectWrapper;
 using System.IO;
 using ApplicationGeneral;
@@ -1516,7 +1514,7 @@ namespace GarmeDor.DomainExtractor
             this.chkFollowLinks.TabIndex = 112;
             this.chkFollowLinks.Text = "Follow Links";
             this.chkFollowLinks.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.toolTip1.SetToolTip(this.chkFollowLinks, "Enable/Disable Browsing - Usefull When Modifying The Current Web Page");
+            this.toolTipInfo.SetToolTip(this.chkFollowLinks, "Enable/Disable Browsing - Usefull When Modifying The Current Web Page");
             this.chkFollowLinks.UseVisualStyleBackColor = true;
             this.chkFollowLinks.CheckedChanged += new System.EventHandler(this.chkFollowLinks_CheckedChanged);
             // 
