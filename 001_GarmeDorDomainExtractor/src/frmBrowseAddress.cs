@@ -441,11 +441,10 @@ namespace GarmeDor.DomainExtractor
             {
                 List<string> domainsToLookFor = new List<string>();
                 string strArray = strContent;
-                // The text is split on '\r' and each piece is trimmed of '\n', so both "\r\n" and
-                // bare "\r" line ends work. Example: "a.com\r\nb.com\r\n" splits into "a.com",
-                // "\nb.com" and "", which yields a.com and b.com. Text joined only by '\n' stays a
-                // single entry.
-                string[] sArray = strArray.Split("\r".ToCharArray());
+                // The text is split on '\r' and on '\n', so "\r\n", bare "\r" and bare "\n" line
+                // ends all work (a RichTextBox gives bare "\n"). Example: "a.com\r\nb.com\r\n"
+                // yields a.com and b.com; the empty pieces are skipped.
+                string[] sArray = strArray.Split("\r\n".ToCharArray());
                 string trimmed;
                 foreach (string i in sArray)
                 {

@@ -98,6 +98,9 @@ namespace GarmeDor.DomainExtractor
         {
             try
             {
+                // the browser tab is selected first: Mono does not move the selection off a
+                // removed tab, and then fails to paint
+                tabMain.SelectedIndex = 0;
                 tabMain.TabPages.Remove(tabPage);
                 tabPage.Dispose();
             }
