@@ -164,7 +164,7 @@ namespace GarmeDor.DomainExtractor
                                     //trial version - 10 web links
                                     if ((AppCurrentContext.GetInstance().ActiveLicenseKey.Equals(string.Empty) || AppPrimaryCurrentContext.GetInstance().PrimaryA.Equals(string.Empty)))
                                     {
-                                        if (_links.Count > 10)
+                                        if (_links.Count >= 10)
                                         {
                                             txtAcquiredLinks.Text += @"Trial version: showing only 10 gathered links per page. The full version shows all links." + AppDefs.NEWLINE;
                                         } else if (!_links.Contains(link.href))
