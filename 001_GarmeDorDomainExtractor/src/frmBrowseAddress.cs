@@ -299,7 +299,8 @@ namespace GarmeDor.DomainExtractor
             try
             {
                 e.BubbleEvent = false;
-                // When Follow Links is off, a click only updates the recorded element and never
+                txtClickedElement.Text = ((HtmlElement)sender).OuterHtml;
+                // When Follow Links is off, a click only shows and records the element and never
                 // navigates.
                 if (!chkFollowLinks.Checked && _hoveredHtmlElement != null)
                 {
@@ -317,7 +318,7 @@ namespace GarmeDor.DomainExtractor
                             NavigateTo(((HtmlElement)sender).GetAttribute("href").ToLower());
                 }
 
-                // The first click on a page only records the element and returns. Focus, scrolling
+                // The first click on a page only shows and records the element and returns. Focus, scrolling
                 // and navigation happen from the second click on.
                 if (_hoveredHtmlElement == null)
                 {
