@@ -122,21 +122,24 @@ namespace GarmeDor.DomainExtractor
                     // Non-success statuses usually throw here and end in the "ERROR" branch; a
                     // non-OK status that does not throw leaves the response empty and produces
                     // "WARNING".
-                    HttpWebResponse httpResponse =
-                        (HttpWebResponse)httpRequest.GetResponse();
-                    appGeneric.Object3 =
-                        httpResponse.StatusCode.ToString();
-                    if (httpResponse.StatusCode == HttpStatusCode.OK)
+                    // The response is closed however it ends, so its connection is released.
+                    using (HttpWebResponse httpResponse =
+                        (HttpWebResponse)httpRequest.GetResponse())
                     {
-                        Encoding current_encoding = _encRequestEncoding;
-                        StreamReader reader = new StreamReader(
-                            httpResponse.GetResponseStream(),
-                            current_encoding);
-                        response = reader.ReadToEnd();
-                        reader.Close();
-                        httpResponse.Close();
-                        reader.Dispose();
-                        reader.Close();
+                        appGeneric.Object3 =
+                            httpResponse.StatusCode.ToString();
+                        if (httpResponse.StatusCode == HttpStatusCode.OK)
+                        {
+                            Encoding current_encoding = _encRequestEncoding;
+                            StreamReader reader = new StreamReader(
+                                httpResponse.GetResponseStream(),
+                                current_encoding);
+                            response = reader.ReadToEnd();
+                            reader.Close();
+                            httpResponse.Close();
+                            reader.Dispose();
+                            reader.Close();
+                        }
                     }
                 }
 

@@ -103,7 +103,7 @@ namespace GarmeDor.DomainExtractor
                 }
             }
 
-            webBrowser1.Navigate(http);
+            webBrowser1.Navigate(chooseAddress);
             cmbAddress.Text = http;
         }
 
@@ -183,8 +183,9 @@ namespace GarmeDor.DomainExtractor
                             }
                         }
                         // Mouse, click and key handlers are hooked on every element of each
-                        // finished page. Code that leaves a page calls DetachEventsForHTMLElements
-                        // first, so elements of the old document stop calling back into this form.
+                        // finished page. They are detached first, so a repeated completion event
+                        // does not hook them twice.
+                        DetachEventsForHTMLElements(webBrowser1.Document.All);
                         AddEventsForHTMLElements(webBrowser1.Document.All);
                         // A local file shows its plain path in the address box; any other address
                         // shows the full URL string.
@@ -314,8 +315,8 @@ namespace GarmeDor.DomainExtractor
                 if (e.KeyPressedCode == 13)
                 {
                     if (_hoveredHtmlElement != null)
-                        if (_hoveredHtmlElement != (HtmlElement)sender)
-                            NavigateTo(((HtmlElement)sender).GetAttribute("href").ToLower());
+                        if (_hoveredHtmlElement != (HtmlElement)sender && ((HtmlElement)sender).GetAttribute("href") != string.Empty)
+                            NavigateTo(((HtmlElement)sender).GetAttribute("href"));
                 }
 
                 // The first click on a page only shows and records the element and returns. Focus, scrolling
@@ -329,17 +330,18 @@ namespace GarmeDor.DomainExtractor
                 ((HtmlElement)sender).Focus();
                 ((HtmlElement)sender).ScrollIntoView(true);
 
-                // Handlers are removed before navigating away, because a new set is attached in
-                // DocumentCompleted for the next page.
-                DetachEventsForHTMLElements(webBrowser1.Document.All);
                 if (webBrowser1.ReadyState == WebBrowserReadyState.Complete)
                 {
                     if (_hoveredHtmlElement.OuterHtml != txtElement.Text)
                     {
-                        if (_hoveredHtmlElement != (HtmlElement)sender)
+                        // Only an element with an address navigates. Handlers are removed just
+                        // before navigating away, because a new set is attached in
+                        // DocumentCompleted for the next page.
+                        if (_hoveredHtmlElement != (HtmlElement)sender && ((HtmlElement)sender).GetAttribute("href") != string.Empty)
                         {
+                            DetachEventsForHTMLElements(webBrowser1.Document.All);
                             NavigateTo(
-                                        ((HtmlElement)sender).GetAttribute("href").ToLower()
+                                        ((HtmlElement)sender).GetAttribute("href")
                     );
                         }
                     }
@@ -745,9 +747,10 @@ namespace GarmeDor.DomainExtractor
                     }
                 }
 
-                // The link list is emptied so the reloaded page gathers its links again. The text
-                // box is cleared only if the checkbox is set.
-                _links.Clear();
+                // The link list is emptied only when the checkbox is set, as the text box then is
+                // too; otherwise the links already shown are not added again.
+                if (chkOnNewWebPageClearWebLinks.Checked)
+                    _links.Clear();
                 this.webBrowser1.Navigate(webBrowser1.Url);
             }
             catch { }
