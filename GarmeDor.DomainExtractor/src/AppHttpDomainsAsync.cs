@@ -109,8 +109,7 @@ namespace GarmeDor.DomainExtractor
                     appGeneric.Object3 = "FILE";
                     // The caller must set an encoding first; the value is passed straight to
                     // StreamReader.
-                    Encoding current_encoding = _encRequestEncoding;
-                    TextReader reader = new StreamReader(request, current_encoding);
+                    TextReader reader = new StreamReader(request, _encRequestEncoding);
                     response = reader.ReadToEnd();
                     reader.Close();
                 }
@@ -130,14 +129,10 @@ namespace GarmeDor.DomainExtractor
                             httpResponse.StatusCode.ToString();
                         if (httpResponse.StatusCode == HttpStatusCode.OK)
                         {
-                            Encoding current_encoding = _encRequestEncoding;
                             StreamReader reader = new StreamReader(
                                 httpResponse.GetResponseStream(),
-                                current_encoding);
+                                _encRequestEncoding);
                             response = reader.ReadToEnd();
-                            reader.Close();
-                            httpResponse.Close();
-                            reader.Dispose();
                             reader.Close();
                         }
                     }
