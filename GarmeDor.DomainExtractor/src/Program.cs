@@ -104,17 +104,14 @@ namespace GarmeDor.DomainExtractor
 
 
             // following is a pre-caution action -> check and create layout settings file if it doesn't exist
-            String appLayoutSettings_id = AppDefs.FILES_LAYOUT_SETTINGS_FILE;
             String appLayoutSettings_path = Path.Combine(application_working_path,
-                appLayoutSettings_id);
+                AppDefs.FILES_LAYOUT_SETTINGS_FILE);
             // A missing layout file is created with defaults and nothing is read from it on this
             // run, so the context keeps its own defaults until the next start.
             if (!File.Exists(appLayoutSettings_path))
             {
-                String initialContentLayoutSettings =
-                    AppDefs.FILES_CONTENT_INITIAL_LAYOUT_SETTINGS;
                 AppFileOperations auxAppFileOperations = new AppFileOperations();
-                bool createFileResult = auxAppFileOperations.CreateTextFile(appLayoutSettings_path, initialContentLayoutSettings);
+                bool createFileResult = auxAppFileOperations.CreateTextFile(appLayoutSettings_path, AppDefs.FILES_CONTENT_INITIAL_LAYOUT_SETTINGS);
                 // Failure to create the settings file is deliberately ignored; the application
                 // runs with in-memory defaults.
                 if (!createFileResult && (auxAppFileOperations.error.ErrorNumber != 0))
@@ -148,10 +145,8 @@ namespace GarmeDor.DomainExtractor
                     {
                         try
                         {
-                            Object auxLayoutBigIconsOrSmallIcons =
-                                layoutProperties[AppDefs.LAYOUT_SETTINGS_BIG_ICONS_OR_SMALL_ICONS];
                             AppCurrentContext.GetInstance().Big_Icons_Or_Small_Icons =
-                                Convert.ToBoolean(auxLayoutBigIconsOrSmallIcons);
+                                Convert.ToBoolean(layoutProperties[AppDefs.LAYOUT_SETTINGS_BIG_ICONS_OR_SMALL_ICONS]);
                         }
                         catch
                         {
@@ -164,10 +159,8 @@ namespace GarmeDor.DomainExtractor
                     {
                         try
                         {
-                            Object auxLayoutTooltipsActivated =
-                                layoutProperties[AppDefs.LAYOUT_SETTINGS_TOOLTIPS_ACTIVATED];
                             AppPrimaryCurrentContext.GetInstance().ToolTipsActivated =
-                                Convert.ToBoolean(auxLayoutTooltipsActivated);
+                                Convert.ToBoolean(layoutProperties[AppDefs.LAYOUT_SETTINGS_TOOLTIPS_ACTIVATED]);
                         }
                         catch
                         {
@@ -179,17 +172,14 @@ namespace GarmeDor.DomainExtractor
 
 
             // following is a pre-caution action -> check and create application settings file if it doesn't exist
-            String appApplicationSettings_id = AppDefs.FILES_APPLICATION_SETTINGS_FILE;
             String appApplicationSettings_path = Path.Combine(application_working_path,
-                appApplicationSettings_id);
+                AppDefs.FILES_APPLICATION_SETTINGS_FILE);
             // Same pattern as the layout file: create with defaults when absent, otherwise read
             // the values that matter at startup.
             if (!File.Exists(appApplicationSettings_path))
             {
-                String initialContentApplicationSettings =
-                    AppDefs.FILES_CONTENT_INITIAL_APPLICATION_SETTINGS;
                 AppFileOperations auxAppFileOperations = new AppFileOperations();
-                bool createFileResult = auxAppFileOperations.CreateTextFile(appApplicationSettings_path, initialContentApplicationSettings);
+                bool createFileResult = auxAppFileOperations.CreateTextFile(appApplicationSettings_path, AppDefs.FILES_CONTENT_INITIAL_APPLICATION_SETTINGS);
                 if (!createFileResult && (auxAppFileOperations.error.ErrorNumber != 0))
                 {
                     // don't care
@@ -218,10 +208,8 @@ namespace GarmeDor.DomainExtractor
                     {
                         try
                         {
-                            Object auxAutomaticallyCheckForNewVersion =
-                                applicationProperties[AppDefs.APPLICATION_SETTINGS_CHECK_FOR_NEW_VERSION];
                             AppPrimaryCurrentContext.GetInstance().AutomaticallyCheckForNewVersion =
-                                Convert.ToBoolean(auxAutomaticallyCheckForNewVersion);
+                                Convert.ToBoolean(applicationProperties[AppDefs.APPLICATION_SETTINGS_CHECK_FOR_NEW_VERSION]);
                         }
                         catch
                         {
@@ -235,11 +223,8 @@ namespace GarmeDor.DomainExtractor
                     {
                         try
                         {
-                            Object auxSettingsApplicationStartMode =
-                                applicationProperties[AppDefs.APPLICATION_SETTINGS_START_UP_MODE];
-
                             AppPrimaryCurrentContext.GetInstance().SettingsApplicationStartMode =
-                                Convert.ToString(auxSettingsApplicationStartMode);
+                                Convert.ToString(applicationProperties[AppDefs.APPLICATION_SETTINGS_START_UP_MODE]);
                         }
                         catch
                         {
