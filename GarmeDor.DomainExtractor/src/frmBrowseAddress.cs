@@ -27,14 +27,12 @@ namespace GarmeDor.DomainExtractor
         /// <summary>
         /// Element recorded from the last handled click; null until the first click on a page.
         /// </summary>
-        HtmlElement _hoveredHtmlElement = null;
-        private static int top = 0;
-        private static int left = 0;
+        HtmlElement _clickedHtmlElement = null;
 		#region Constructor
 		public frmBrowseAddress()
 		{
 			InitializeComponent();
-			_hoveredHtmlElement = null;
+			_clickedHtmlElement = null;
 			//fill the combo with URL addresses
 			foreach (string item in AppCurrentContext.GetInstance().AvailableURLs)
 			{
@@ -272,9 +270,8 @@ namespace GarmeDor.DomainExtractor
                 // it, each parent would overwrite txtElement in turn and the outermost element
                 // would be shown instead of the one under the mouse.
                 e.BubbleEvent = false;
-                e.BubbleEvent = false;
                 HtmlElement theElement = (HtmlElement)sender;
-                if (_hoveredHtmlElement != theElement)
+                if (_clickedHtmlElement != theElement)
                     if (theElement != null)
                         if (theElement.OuterHtml != txtElement.Text)
                             txtElement.Text = theElement.OuterHtml;
@@ -303,27 +300,27 @@ namespace GarmeDor.DomainExtractor
                 txtClickedElement.Text = ((HtmlElement)sender).OuterHtml;
                 // When Follow Links is off, a click only shows and records the element and never
                 // navigates.
-                if (!chkFollowLinks.Checked && _hoveredHtmlElement != null)
+                if (!chkFollowLinks.Checked && _clickedHtmlElement != null)
                 {
                     //if navigation is disabled
-                    //we'll leave the hovered element to be null
-                    if (_hoveredHtmlElement.OuterHtml != txtElement.Text)
-                        _hoveredHtmlElement = (HtmlElement)sender;
+                    //we'll leave the clicked element to be null
+                    if (_clickedHtmlElement.OuterHtml != txtElement.Text)
+                        _clickedHtmlElement = (HtmlElement)sender;
                     return;
                 }
                 //handle Enter key:
                 if (e.KeyPressedCode == 13)
                 {
-                    if (_hoveredHtmlElement != null)
-                        if (_hoveredHtmlElement != (HtmlElement)sender && ((HtmlElement)sender).GetAttribute("href") != string.Empty)
+                    if (_clickedHtmlElement != null)
+                        if (_clickedHtmlElement != (HtmlElement)sender && ((HtmlElement)sender).GetAttribute("href") != string.Empty)
                             NavigateTo(((HtmlElement)sender).GetAttribute("href"));
                 }
 
                 // The first click on a page only shows and records the element and returns. Focus, scrolling
                 // and navigation happen from the second click on.
-                if (_hoveredHtmlElement == null)
+                if (_clickedHtmlElement == null)
                 {
-                    _hoveredHtmlElement = (HtmlElement)sender;
+                    _clickedHtmlElement = (HtmlElement)sender;
                     return;
                 }
 
@@ -332,12 +329,12 @@ namespace GarmeDor.DomainExtractor
 
                 if (webBrowser1.ReadyState == WebBrowserReadyState.Complete)
                 {
-                    if (_hoveredHtmlElement.OuterHtml != txtElement.Text)
+                    if (_clickedHtmlElement.OuterHtml != txtElement.Text)
                     {
                         // Only an element with an address navigates. Handlers are removed just
                         // before navigating away, because a new set is attached in
                         // DocumentCompleted for the next page.
-                        if (_hoveredHtmlElement != (HtmlElement)sender && ((HtmlElement)sender).GetAttribute("href") != string.Empty)
+                        if (_clickedHtmlElement != (HtmlElement)sender && ((HtmlElement)sender).GetAttribute("href") != string.Empty)
                         {
                             DetachEventsForHTMLElements(webBrowser1.Document.All);
                             NavigateTo(
@@ -345,7 +342,7 @@ namespace GarmeDor.DomainExtractor
                     );
                         }
                     }
-                    _hoveredHtmlElement = (HtmlElement)sender;
+                    _clickedHtmlElement = (HtmlElement)sender;
                 }
                 else
                 {
@@ -354,7 +351,7 @@ namespace GarmeDor.DomainExtractor
                     throw new Exception(@"Could not navigate to the selected address! Reason: the Web Browser is not ready to render the new page at this point!");
                 }
             }
-            catch (Exception error)
+            catch (Exception)
             {
             }
         }
@@ -443,11 +440,10 @@ namespace GarmeDor.DomainExtractor
             try
             {
                 List<string> domainsToLookFor = new List<string>();
-                string strArray = strContent;
                 // The text is split on '\r' and on '\n', so "\r\n", bare "\r" and bare "\n" line
                 // ends all work (a RichTextBox gives bare "\n"). Example: "a.com\r\nb.com\r\n"
                 // yields a.com and b.com; the empty pieces are skipped.
-                string[] sArray = strArray.Split("\r\n".ToCharArray());
+                string[] sArray = strContent.Split("\r\n".ToCharArray());
                 string trimmed;
                 foreach (string i in sArray)
                 {
@@ -506,7 +502,7 @@ namespace GarmeDor.DomainExtractor
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCopyTextClickedElement_Click(object sender, EventArgs e)
         {
             try
             {
@@ -884,7 +880,7 @@ namespace GarmeDor.DomainExtractor
         private System.Windows.Forms.ImageList imgList2009;
         private System.Windows.Forms.ImageList img09;
         private System.Windows.Forms.WebBrowser webBrowser1;
-        private System.Windows.Forms.TabControl btnParseSelected;
+        private System.Windows.Forms.TabControl tabContent;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.Panel pnlTabPage1;
         private System.Windows.Forms.Panel pnlBrowserElements;
@@ -955,7 +951,7 @@ namespace GarmeDor.DomainExtractor
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.webBrowser1 = new System.Windows.Forms.WebBrowser();
             this.pnlDomainCommands = new System.Windows.Forms.Panel();
-            this.btnParseSelected = new System.Windows.Forms.TabControl();
+            this.tabContent = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.pnlTabPage1 = new System.Windows.Forms.Panel();
             this.pnlBrowserElements = new System.Windows.Forms.Panel();
@@ -1022,7 +1018,7 @@ namespace GarmeDor.DomainExtractor
             this.splitContainer1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.pnlDomainCommands.SuspendLayout();
-            this.btnParseSelected.SuspendLayout();
+            this.tabContent.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.pnlTabPage1.SuspendLayout();
             this.pnlBrowserElements.SuspendLayout();
@@ -1246,7 +1242,7 @@ namespace GarmeDor.DomainExtractor
             // 
             // pnlDomainCommands
             // 
-            this.pnlDomainCommands.Controls.Add(this.btnParseSelected);
+            this.pnlDomainCommands.Controls.Add(this.tabContent);
             this.pnlDomainCommands.Controls.Add(this.pnlVerticalSplitterHandler);
             this.pnlDomainCommands.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlDomainCommands.Location = new System.Drawing.Point(0, 0);
@@ -1254,17 +1250,17 @@ namespace GarmeDor.DomainExtractor
             this.pnlDomainCommands.Size = new System.Drawing.Size(381, 714);
             this.pnlDomainCommands.TabIndex = 80;
             // 
-            // btnParseSelected
+            // tabContent
             // 
-            this.btnParseSelected.Controls.Add(this.tabPage1);
-            this.btnParseSelected.Controls.Add(this.tabPage2);
-            this.btnParseSelected.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.btnParseSelected.ImageList = this.imgListGeneral2020;
-            this.btnParseSelected.Location = new System.Drawing.Point(0, 12);
-            this.btnParseSelected.Name = "btnParseSelected";
-            this.btnParseSelected.SelectedIndex = 0;
-            this.btnParseSelected.Size = new System.Drawing.Size(381, 702);
-            this.btnParseSelected.TabIndex = 2;
+            this.tabContent.Controls.Add(this.tabPage1);
+            this.tabContent.Controls.Add(this.tabPage2);
+            this.tabContent.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabContent.ImageList = this.imgListGeneral2020;
+            this.tabContent.Location = new System.Drawing.Point(0, 12);
+            this.tabContent.Name = "tabContent";
+            this.tabContent.SelectedIndex = 0;
+            this.tabContent.Size = new System.Drawing.Size(381, 702);
+            this.tabContent.TabIndex = 2;
             // 
             // tabPage1
             // 
@@ -1440,7 +1436,7 @@ namespace GarmeDor.DomainExtractor
             this.btnCopyTextClickedElement.TabIndex = 132;
             this.btnCopyTextClickedElement.Text = "Copy Text";
             this.btnCopyTextClickedElement.UseVisualStyleBackColor = true;
-            this.btnCopyTextClickedElement.Click += new System.EventHandler(this.button1_Click);
+            this.btnCopyTextClickedElement.Click += new System.EventHandler(this.btnCopyTextClickedElement_Click);
             // 
             // btnAddSelectedText
             // 
@@ -2061,7 +2057,7 @@ namespace GarmeDor.DomainExtractor
             this.splitContainer1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.pnlDomainCommands.ResumeLayout(false);
-            this.btnParseSelected.ResumeLayout(false);
+            this.tabContent.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.pnlTabPage1.ResumeLayout(false);
             this.pnlBrowserElements.ResumeLayout(false);
