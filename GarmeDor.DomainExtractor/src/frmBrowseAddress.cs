@@ -77,28 +77,22 @@ namespace GarmeDor.DomainExtractor
             {
                 cmbAddress.Items.Add(chooseAddress);
             }
-            bool isNavigating = false;
             //checking for local documents
             if (System.IO.File.Exists(chooseAddress))
             {
                 cmbAddress.Text = chooseAddress;
                 btnGatherDomains_Click(null, null);
-                isNavigating = true;
                 return;
             }
             else if (System.IO.Directory.Exists(chooseAddress))
             {
                 webBrowser1.Navigate(chooseAddress);
-                isNavigating = true;
                 return;
             }
             //if we're not trying to navigate to a file, let's just try navigating anyway :)
-            if (!isNavigating)
+            if (!chooseAddress.ToUpper().StartsWith("HTTP"))
             {
-                if (!chooseAddress.ToUpper().StartsWith("HTTP"))
-                {
-                    chooseAddress = @"HTTP://" + chooseAddress;
-                }
+                chooseAddress = @"HTTP://" + chooseAddress;
             }
 
             webBrowser1.Navigate(chooseAddress);
@@ -579,28 +573,22 @@ namespace GarmeDor.DomainExtractor
                 {
                     cmbAddress.Items.Add(chooseAddress);
                 }
-                bool isNavigating = false;
                 //checking for local documents
                 if (System.IO.File.Exists(chooseAddress))
                 {
                     cmbAddress.Text = chooseAddress;
                     NavigateToSpecial(cmbAddress.Text);
-                    isNavigating = true;
                     return;
                 }
                 else if (System.IO.Directory.Exists(chooseAddress))
                 {
                     webBrowser1.Navigate(chooseAddress);
-                    isNavigating = true;
                     return;
                 }
                 //if we're not trying to navigate to a file, let's just try navigating anyway :)
-                if (!isNavigating)
+                if (!chooseAddress.ToUpper().StartsWith("HTTP"))
                 {
-                    if (!chooseAddress.ToUpper().StartsWith("HTTP"))
-                    {
-                        chooseAddress = @"HTTP://" + chooseAddress;
-                    }
+                    chooseAddress = @"HTTP://" + chooseAddress;
                 }
 
                 // Handlers are detached only once the current page is complete, since
