@@ -24,7 +24,7 @@ namespace GarmeDor.DomainExtractor
     /// </summary>
     public class AppHttpDomainsAsync : AppGeneralOperations
     {
-        private frmHttpDomains _frmMainForm;
+        private frmHttpDomains _frmHttpDomains;
         private bool _bIsRunning;
 
         private String _sRequestURL;
@@ -38,9 +38,9 @@ namespace GarmeDor.DomainExtractor
 
         private List<String> _lstPatternList = new List<string>();
 
-        public AppHttpDomainsAsync(frmHttpDomains _frmMainFormParam)
+        public AppHttpDomainsAsync(frmHttpDomains frmHttpDomainsParam)
         {
-            _frmMainForm = _frmMainFormParam;
+            _frmHttpDomains = frmHttpDomainsParam;
             _bIsRunning = true;
         }
 
@@ -53,11 +53,11 @@ namespace GarmeDor.DomainExtractor
         /// Marshals results to the UI thread. Exceptions, such as a disposed form after the window
         /// closed, are swallowed so the worker ends quietly.
         /// </summary>
-        public void SignalMainFormWithDomainNames(List<String> domainNames, List<String> followUpDomainNames)
+        public void SignalFormWithDomainNames(List<String> domainNames, List<String> followUpDomainNames)
         {
             try
             {
-                _frmMainForm.Invoke(_frmMainForm._dlgDelegateThreadResponseDomainNames,
+                _frmHttpDomains.Invoke(_frmHttpDomains._dlgDelegateThreadResponseDomainNames,
                new Object[] { domainNames, followUpDomainNames });
             }
             catch (Exception exc1)
@@ -65,11 +65,11 @@ namespace GarmeDor.DomainExtractor
             }
         }
 
-        public void SignalMainFormWithWebPageResponse(String webResponse, Object extra)
+        public void SignalFormWithWebPageResponse(String webResponse, Object extra)
         {
             try
             {
-                _frmMainForm.Invoke(_frmMainForm._dlgDelegateThreadPageResponse,
+                _frmHttpDomains.Invoke(_frmHttpDomains._dlgDelegateThreadPageResponse,
                new Object[] { webResponse, extra });
             }
             catch (Exception exc1)
@@ -206,19 +206,19 @@ namespace GarmeDor.DomainExtractor
                 appGeneric.Object5 = domainNamesReturnList;
                 // Domains are sent before the status signal, so the form gets the list even when
                 // the status is "WARNING".
-                SignalMainFormWithDomainNames(domainNamesReturnList, null);
+                SignalFormWithDomainNames(domainNamesReturnList, null);
 
                 appGeneric.Specificator = "RESPONSE_RETRIEVED";
                 if (appGeneric.Object3.Equals("FILE") ||
                     appGeneric.Object3.Equals(HttpStatusCode.OK.ToString()))
                 {
                     appGeneric.Object1 = "GOOD";
-                    SignalMainFormWithWebPageResponse(String.Empty, appGeneric);
+                    SignalFormWithWebPageResponse(String.Empty, appGeneric);
                 }
                 else
                 {
                     appGeneric.Object1 = "WARNING";
-                    SignalMainFormWithWebPageResponse(String.Empty, appGeneric);
+                    SignalFormWithWebPageResponse(String.Empty, appGeneric);
                 }
 
             }
@@ -227,7 +227,7 @@ namespace GarmeDor.DomainExtractor
                 appGeneric.Object1 = "ERROR";
                 appGeneric.Object6 = exc.StackTrace;
                 appGeneric.Object7 = exc.Message;
-                SignalMainFormWithWebPageResponse(String.Empty, appGeneric);
+                SignalFormWithWebPageResponse(String.Empty, appGeneric);
             }
             finally
             {
